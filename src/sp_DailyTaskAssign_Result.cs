@@ -1,0 +1,42 @@
+namespace Ixvelix
+{
+    using System;
+    
+    public partial class sp_DailyTaskAssign_Result
+    {
+        /// <summary>
+        /// The same fields as tblJobMaster; EUid and PUid are non-nullable ints and always hold a
+        /// value.
+        /// </summary>
+        public int JUid { get; set; }
+        public int EUid { get; set; }
+        public Nullable<System.DateTime> AssignedDate { get; set; }
+        public string TaskStatus { get; set; }
+        public Nullable<System.DateTime> TargetDate { get; set; }
+        public int PUid { get; set; }
+        public string JobDetails { get; set; }
+        public Nullable<int> AssignedBy { get; set; }
+        /// <summary>
+        /// Each of the start, complete and approve steps pairs a nullable date with its own status
+        /// string.
+        /// </summary>
+        public Nullable<System.DateTime> JobStartedOn { get; set; }
+        public string JSStatus { get; set; }
+        public Nullable<System.DateTime> JobCompletedOn { get; set; }
+        public string JCStatus { get; set; }
+        public string Priority { get; set; }
+        public Nullable<System.DateTime> JobApprovedOn { get; set; }
+        public string JAStatus { get; set; }
+        /// <summary>
+        /// The property is read and written under this exact spelling.
+        /// </summary>
+        public string JobRemasks { get; set; }
+        public string MRemarks { get; set; }
+        public string JobStatus { get; set; }
+        /// <summary>
+        /// Stored as a string like the other status fields.
+        /// </summary>
+        public string JobCss { get; set; }
+        public string Status { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+namespace Ixvelix
+{
+    using System;
+    
+    public partial class sp_DailyTaskEmployee_Result
+    {
+        /// <summary>
+        /// The same fields as tblDailyTaskEmployeeMaster; JUid is nullable, so an entry may exist
+        /// with no job.
+        /// </summary>
+        public int DTUid { get; set; }
+        public Nullable<int> JUid { get; set; }
+        public Nullable<int> EUid { get; set; }
+        public Nullable<System.DateTime> Date { get; set; }
+        public Nullable<int> PUid { get; set; }
+        public string Remarks { get; set; }
+        /// <summary>
+        /// StartTime and EndTime are strings, so any time arithmetic has to parse them first.
+        /// </summary>
+        public string StartTime { get; set; }
+        public string EndTime { get; set; }
+        /// <summary>
+        /// HourWorked is a TimeSpan and TotalHour is a decimal, so both hold hours in different
+        /// forms.
+        /// </summary>
+        public Nullable<System.TimeSpan> HourWorked { get; set; }
+        public Nullable<decimal> TotalHour { get; set; }
+        public Nullable<decimal> SelfRating { get; set; }
+        public string JobStatus { get; set; }
+        public Nullable<decimal> ManagerRating { get; set; }
+        public string Attachment { get; set; }
+        public string ManagerRemarks { get; set; }
+        public string Status { get; set; }
+    }
+}
