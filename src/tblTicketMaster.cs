@@ -1,5 +1,3 @@
-using System;
-
 namespace Ixvelix
 {
     using System;
