@@ -1,7 +1,5 @@
 namespace Ixvelix
 {
-    using System;
-    
     public partial class tblTemplateMaster
     {
         /// <summary>
